@@ -806,7 +806,7 @@ string[] Bai19={
 				t.text="Tiles Easy";
 			}
 		
-		Text t2=EasyGO.GetComponent<Text>();t2.text="BEST SCORE: "+PlayerPrefs.GetInt("HIGHSCORE").ToString();
+		Text t2=EasyGO.GetComponent<Text>();t2.text="BEST SCORE: "+PlayerPrefs.GetInt(HIGHSCORE).ToString();
 		t2=ScoreGO.GetComponent<Text>();t2.text=string.Empty;
 
 		Au=GetComponents<AudioSource>();
@@ -2420,11 +2420,11 @@ void Init(string[] bdc)
 	
 	{
 		// A step holds two-digit codes back to back. A step of length 4 plays two samples, and an
-		// empty step (a rest) plays none. Codes of 80 or more, which means the "99" CharToNum
-		// gives for characters outside its table, are skipped.
+		// empty step (a rest) plays none. Codes at or above s.Length (61), which includes the "99"
+		// CharToNum gives for characters outside its table, are skipped.
 		for(int i=0;i<BaiDuocChon[BienChay].Length/2;i++)
 		{int PlaySo=int.Parse(BaiDuocChon[BienChay].Substring(i*2,2));
-			if(PlaySo<80)
+			if(PlaySo<s.Length)
 			{
 				p[PlaySo]=AndroidNativeAudio.play(s[PlaySo],1f, -1, 1, 0, 1);}
 		}
