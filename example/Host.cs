@@ -23,18 +23,18 @@ public static class Host
 	public static void Setup()
 	{
 		Screen.height = 1920;
-		Engine.Scenes["Play1"] = () => Build(typeof(Play1Script), 20);
+		Engine.Scenes["Play1"] = () => Build(typeof(Play1Script), 20).AddComponent<Play1MoveScript>();
 		Engine.Scenes["Play2"] = () => Build(typeof(Play2Script), 16);
-		Engine.Scenes["Play3"] = () => Build(typeof(Play3Script), 20);
+		Engine.Scenes["Play3"] = () => Build(typeof(Play3Script), 20).AddComponent<Play3MoveScript>();
 		Application.quitting += () => Quit = true;
 	}
 
 	/// <summary>
 	/// The objects the scripts find by name: the tiles in rows of four, 480 pixels apart from y 240
 	/// up, the canvases, texts and images, and the object holding the scene's script, its sprites
-	/// and its four sounds.
+	/// and its four sounds. It returns that object.
 	/// </summary>
-	static void Build(Type script, int tiles)
+	static GameObject Build(Type script, int tiles)
 	{
 		Sprite[] sprites = new Sprite[6];
 		string[] names = { "Black", "White", "Trans", "Blue", "Red", "Green" };
@@ -54,6 +54,7 @@ public static class Host
 		for (int i = 0; i < 6; i++) script.GetField(fields[i]).SetValue(s, sprites[i]);
 		foreach (string name in new[] { "click", "finish", "fail", "best" })
 			game.AddComponent<AudioSource>().name = name;
+		return game;
 	}
 
 	static Image Tile(string name, float x, float y)

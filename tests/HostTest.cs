@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -35,6 +36,12 @@ public abstract class HostTest : IDisposable
 		foreach (string command in commands) Host.Run(command);
 		return output.ToString();
 	}
+
+	protected static string[] Sounds(string output) { return output.Split('\n').Where(l => l.StartsWith("sound: ")).Select(l => l.Substring(7).Trim()).ToArray(); }
+
+	protected static int Count(string output, string text) { return output.Split('\n').Count(l => l.StartsWith(text)); }
+
+	protected static int[] Black(int from, int to) { return Enumerable.Range(from, to - from + 1).Where(i => Sprite(i) == "Black").ToArray(); }
 
 	protected static T Script<T>() where T : MonoBehaviour { return GameObject.Find(typeof(T).Name).GetComponent<T>(); }
 

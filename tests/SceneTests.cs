@@ -4,12 +4,6 @@ using Xunit;
 
 public class SceneTests : HostTest
 {
-	static string[] Sounds(string output) { return output.Split('\n').Where(l => l.StartsWith("sound: ")).Select(l => l.Substring(7).Trim()).ToArray(); }
-
-	static int Count(string output, string text) { return output.Split('\n').Count(l => l.StartsWith(text)); }
-
-	static int[] Black(int from, int to) { return Enumerable.Range(from, to - from + 1).Where(i => Sprite(i) == "Black").ToArray(); }
-
 	/// <summary>
 	/// Taps every black tile of Play2's tap row, then waits for the rows to shift.
 	/// </summary>
