@@ -2,7 +2,6 @@
 // the player loop and hands on the player's taps and keys, read as commands from standard input.
 using System;
 using System.Globalization;
-using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -82,7 +81,7 @@ public static class Host
 		{
 			if (!Engine.Send(w[1] + "Click")) Console.WriteLine("no " + w[1] + "Click in this scene");
 		}
-		else if (w[0] == "key" && line.Contains("escape")) Engine.PressKey(KeyCode.Escape);
+		else if (w[0] == "key" && w.Length == 2 && w[1] == "escape") Engine.PressKey(KeyCode.Escape);
 		else if (w[0] == "wait" && w.Length == 2)
 		{
 			int frames = (int)Math.Round(double.Parse(w[1], CultureInfo.InvariantCulture) * 60);

@@ -172,7 +172,6 @@ namespace UnityEngine
 			List<MonoBehaviour> all = Behaviours();
 			foreach (MonoBehaviour b in all) Call(b, "Awake");
 			foreach (MonoBehaviour b in all) Call(b, "Start");
-			LoadPending();
 		}
 
 		/// <summary>
