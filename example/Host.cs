@@ -70,11 +70,11 @@ public static class Host
 	{
 		string[] w = line.Trim().Split(' ', StringSplitOptions.RemoveEmptyEntries);
 		if (w.Length == 0) return;
-		if (w[0] == "pref" && w.Length == 3)
+		if (w[0] == "pref" && w.Length == 3 && int.TryParse(w[2], out int value))
 		{
 			if (w[1] == "DaNoAds" || (w[1].StartsWith("Buy") && int.TryParse(w[1].Substring(3), out int n) && n >= 1 && n <= 19))
 				Console.WriteLine(w[1] + " is set by the app store only, and the store stays unpaid");
-			else PlayerPrefs.SetInt(w[1], int.Parse(w[2]));
+			else PlayerPrefs.SetInt(w[1], value);
 		}
 		else if (w[0] == "load" && w.Length == 2) Engine.LoadScene(w[1]);
 		else if (w[0] == "click" && w.Length == 2)
@@ -82,9 +82,9 @@ public static class Host
 			if (!Engine.Send(w[1] + "Click")) Console.WriteLine("no " + w[1] + "Click in this scene");
 		}
 		else if (w[0] == "key" && w.Length == 2 && w[1] == "escape") Engine.PressKey(KeyCode.Escape);
-		else if (w[0] == "wait" && w.Length == 2)
+		else if (w[0] == "wait" && w.Length == 2 && double.TryParse(w[1], NumberStyles.Float, CultureInfo.InvariantCulture, out double seconds))
 		{
-			int frames = (int)Math.Round(double.Parse(w[1], CultureInfo.InvariantCulture) * 60);
+			int frames = (int)Math.Round(seconds * 60);
 			for (int i = 0; i < frames; i++) Engine.Frame(1f / 60);
 		}
 		else if (w[0] == "show") Show();

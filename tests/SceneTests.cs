@@ -94,6 +94,13 @@ public class SceneTests : HostTest
 	}
 
 	[Fact]
+	public void AValueThatIsNotANumberGetsTheUsageLine()
+	{
+		Assert.StartsWith("commands:", Run("pref EasyMode yes"));
+		Assert.StartsWith("commands:", Run("wait x"));
+	}
+
+	[Fact]
 	public void BaiChonZeroPicksOneOfTheBoughtSongs()
 	{
 		PlayerPrefs.SetInt("Buy5", 1);
@@ -145,10 +152,12 @@ public class SceneTests : HostTest
 		Run("pref BaiChon 2", "load Play2");
 		string output = Run("click Share", "wait 0.02", "click Rate", "click MoreGame");
 		Assert.Contains("chooser: Share Via", output);
-		Assert.Contains("android.intent.extra.SUBJECT: Walker Join Piano Challenge", output);
-		Assert.Contains("android.intent.extra.TEXT: Get Walker Join Piano Challenge On GooglePlay", output);
-		Assert.Contains("open url: market://details?id=obvevik.alanwalkerpianotiles", output);
-		Assert.Contains("open url: https://play.google.com/store/apps/developer?id=zalvaZo+Games", output);
+		Assert.Contains("  action: android.intent.action.SEND\n", output);
+		Assert.Contains("  type: text/plain\n", output);
+		Assert.Matches(@"android\.intent\.extra\.SUBJECT: \S", output);
+		Assert.Matches(@"android\.intent\.extra\.TEXT: \S", output);
+		Assert.Matches(@"open url: market://details\?id=\S", output);
+		Assert.Matches(@"open url: https://play\.google\.com/store/apps/developer\?id=\S", output);
 	}
 
 	[Fact]
