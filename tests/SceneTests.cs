@@ -94,10 +94,12 @@ public class SceneTests : HostTest
 	}
 
 	[Fact]
-	public void AValueThatIsNotANumberGetsTheUsageLine()
+	public void AValueThatIsNotANumberGetsTheUsageLineAndTheStoresKeysStayUnpaid()
 	{
 		Assert.StartsWith("commands:", Run("pref EasyMode yes"));
 		Assert.StartsWith("commands:", Run("wait x"));
+		Assert.Contains("stays unpaid", Run("pref Buy19 1", "pref DaNoAds 1"));
+		Assert.Equal(0, PlayerPrefs.GetInt("Buy19") + PlayerPrefs.GetInt("DaNoAds"));
 	}
 
 	[Fact]
