@@ -2520,7 +2520,7 @@ void Init(string[] bdc)
 		// Shows the game-over canvas for a round that ended without a blink being started.
 		if(KetThuc==true&&KTBlink==false&&(Time.time-BDDemBlink>tgblink))	
 		{CanGO.enabled=true;CanPlay.enabled=false;}
-		if(KTPhim1==true)
+		if(KTPhim1==true&&KetThuc==false)
 		{
 			// If the second tile of a pair is not tapped within TGGiuaHaiPhim (0.2 s), the round
 			// ends and the lowest dark tile blinks. MiDBSY starts above any real y. If no dark

@@ -1215,7 +1215,7 @@ public class Play2Script : MonoBehaviour {
 		}
 		// Deadline for the second tile of a two-tile row. Any tile still black in Button5–8 after
 		// 0.2 s fails the game, and that tile blinks red and black.
-		if(KTPhim1)
+		if(KTPhim1 && !KetThuc)
 		{
 			if(Time.time - TGPhim1 >TGGiuaHaiPhim)
 			{

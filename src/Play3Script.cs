@@ -2563,7 +2563,7 @@ public class Play3Script : MonoBehaviour {
         // first. Example: the first tap at t = 10.00 and no second tap by the first frame after
         // 10.20. The round ends and the lowest black tile on screen blinks. If no tile is black,
         // Button1 is used.
-        if (KTPhim1 && Time.time - TGPhim1 > TGGiuaHaiPhim)
+        if (KTPhim1 && !KetThuc && Time.time - TGPhim1 > TGGiuaHaiPhim)
         {
             Speed = 0;
             // 99999 is only a start value, higher than any tile height the search compares
