@@ -1129,7 +1129,7 @@ void Init(string[] bdc)
 					imx1=gox1.GetComponent<Image>();
 				if(imx1.sprite==BlackS)
 				{
-					if(gox.transform.position.y>gox1.transform.position.y)
+					if(gox.transform.position.y>gox1.transform.position.y&&KetThuc==false)
 					{
 					Speed=0;
 					KetThuc=true;
@@ -1204,7 +1204,7 @@ void Init(string[] bdc)
 					imx1=gox1.GetComponent<Image>();
 				if(imx1.sprite==BlackS)
 				{
-					if(gox.transform.position.y>gox1.transform.position.y)
+					if(gox.transform.position.y>gox1.transform.position.y&&KetThuc==false)
 					{
 									Speed=0;
 									KetThuc=true;
@@ -1270,7 +1270,7 @@ void Init(string[] bdc)
 					imx1=gox1.GetComponent<Image>();
 				if(imx1.sprite==BlackS)
 				{
-					if(gox.transform.position.y>gox1.transform.position.y)
+					if(gox.transform.position.y>gox1.transform.position.y&&KetThuc==false)
 					{
 									Speed=0;
 									KetThuc=true;
@@ -1337,7 +1337,7 @@ void Init(string[] bdc)
 					imx1=gox1.GetComponent<Image>();
 				if(imx1.sprite==BlackS)
 				{ 
-					if(gox.transform.position.y>gox1.transform.position.y)
+					if(gox.transform.position.y>gox1.transform.position.y&&KetThuc==false)
 					{
 									Speed=0;
 									KetThuc=true;

@@ -893,7 +893,7 @@ public class Play3Script : MonoBehaviour {
                     imx1 = gox1.GetComponent<Image>();
                     if (imx1.sprite == BlackS)
                     {
-                        if (gox.transform.position.y > gox1.transform.position.y)
+                        if (gox.transform.position.y > gox1.transform.position.y && !KetThuc)
                         {
                             Speed = 0;
                             KetThuc = true;
@@ -982,7 +982,7 @@ public class Play3Script : MonoBehaviour {
                     imx1 = gox1.GetComponent<Image>();
                     if (imx1.sprite == BlackS)
                     {
-                        if (gox.transform.position.y > gox1.transform.position.y)
+                        if (gox.transform.position.y > gox1.transform.position.y && !KetThuc)
                         {
                             Speed = 0;
                             KetThuc = true;
@@ -1059,7 +1059,7 @@ public class Play3Script : MonoBehaviour {
                     imx1 = gox1.GetComponent<Image>();
                     if (imx1.sprite == BlackS)
                     {
-                        if (gox.transform.position.y > gox1.transform.position.y)
+                        if (gox.transform.position.y > gox1.transform.position.y && !KetThuc)
                         {
                             Speed = 0;
                             KetThuc = true;
@@ -1137,7 +1137,7 @@ public class Play3Script : MonoBehaviour {
                     imx1 = gox1.GetComponent<Image>();
                     if (imx1.sprite == BlackS)
                     {
-                        if (gox.transform.position.y > gox1.transform.position.y)
+                        if (gox.transform.position.y > gox1.transform.position.y && !KetThuc)
                         {
                             Speed = 0;
                             KetThuc = true;
