@@ -47,7 +47,6 @@ namespace UnityEngine
 		public T CallStatic<T>(string methodName, params object[] args)
 		{
 			AndroidJavaObject chooser = new AndroidJavaObject(className);
-			chooser.action = "android.intent.action.CHOOSER";
 			chooser.target = (AndroidJavaObject)args[0];
 			chooser.title = (string)args[1];
 			return (T)(object)chooser;
