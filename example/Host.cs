@@ -70,12 +70,9 @@ public static class Host
 	{
 		string[] w = line.Trim().Split(' ', StringSplitOptions.RemoveEmptyEntries);
 		if (w.Length == 0) return;
-		if (w[0] == "pref" && w.Length == 3 && int.TryParse(w[2], out int value))
-		{
-			if (w[1] == "DaNoAds" || (w[1].StartsWith("Buy") && int.TryParse(w[1].Substring(3), out int n) && n >= 1 && n <= 19))
-				Console.WriteLine(w[1] + " is set by the app store only, and the store stays unpaid");
-			else PlayerPrefs.SetInt(w[1], value);
-		}
+		if (w[0] == "pref" && w.Length == 3 && (w[1] == "DaNoAds" || (w[1].StartsWith("Buy") && int.TryParse(w[1].Substring(3), out int n) && n >= 1 && n <= 19)))
+			Console.WriteLine(w[1] + " is set by the app store only, and the store stays unpaid");
+		else if (w[0] == "pref" && w.Length == 3 && int.TryParse(w[2], out int value)) PlayerPrefs.SetInt(w[1], value);
 		else if (w[0] == "load" && w.Length == 2) Engine.LoadScene(w[1]);
 		else if (w[0] == "click" && w.Length == 2)
 		{
