@@ -910,7 +910,6 @@ public class Play2Script : MonoBehaviour {
 				MauBiBlink = WhiteS;
 				ButtonBiBlink="Button8";
 				KTBlink=true;
-				KetThuc = true;
 				PlayFail();
 				FailS.Play();
 			}
