@@ -945,10 +945,10 @@ string[] Bai19={
 	{Application.targetFrameRate=90;
 		s=new int[61];
 		p=new int[61];
-		string s2="s";
+		string strPiano="s";
 		// Piano 0 selects the files prefixed "g"; any other value keeps "s".
 		if(PlayerPrefs.GetInt("Piano")==0)
-		{s2="g";}
+		{strPiano="g";}
 
 		// Sample IDs are loaded once and kept in PlayerPrefs as InitSound0 to InitSound60, with
 		// DaLoadSound set to 1. A replay reloads this scene and reads those IDs back instead of
@@ -957,7 +957,7 @@ string[] Bai19={
 		if(PlayerPrefs.GetInt("DaLoadSound")==0)
 		{AndroidNativeAudio.makePool(16);
 			for(int i=0;i<61;i++)
-			{s[i]=AndroidNativeAudio.load(s2+(i+1).ToString()+(".wav"),false);PlayerPrefs.SetInt("InitSound"+i.ToString(),s[i]);}PlayerPrefs.SetInt("DaLoadSound",1);}
+			{s[i]=AndroidNativeAudio.load(strPiano+(i+1).ToString()+".wav",false);PlayerPrefs.SetInt("InitSound"+i.ToString(),s[i]);}PlayerPrefs.SetInt("DaLoadSound",1);}
 		else
 		{for(int i=0;i<61;i++)
 			{s[i]=PlayerPrefs.GetInt("InitSound"+i.ToString());}

@@ -656,10 +656,10 @@ public class Play3Script : MonoBehaviour {
         p = new int[61];
         // Sample file prefix: "g" when Piano is 0, "s" otherwise. Files are numbered 1 to 61, so
         // s[i] holds file i + 1.
-        string stilepath = "s";
+        string strPiano = "s";
         if(PlayerPrefs.GetInt("Piano") == 0)
         {
-            stilepath = "g";
+            strPiano = "g";
         }
         // The pool and the 61 sample IDs are created once, and their IDs are kept in PlayerPrefs
         // under "InitSound" + i. Reloading this scene, as RePlayClick does, reuses them instead of
@@ -669,7 +669,7 @@ public class Play3Script : MonoBehaviour {
             AndroidNativeAudio.makePool(16);
             for (int i = 0; i < 61; i++)
             {
-                s[i] = AndroidNativeAudio.load(stilepath + (i + 1) + ".wav", false, null);
+                s[i] = AndroidNativeAudio.load(strPiano + (i + 1) + ".wav", false, null);
                 PlayerPrefs.SetInt("InitSound" + i, s[i]);
             }
             PlayerPrefs.SetInt("DaLoadSound", 1);
