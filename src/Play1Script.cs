@@ -846,13 +846,13 @@ string[] Bai19={
 			// SoBaiUnlock is 3 and Ran1 2 selects song 5. At least one Buy flag must be 1,
 			// otherwise no song is assigned.
 			int Ran1=UnityEngine.Random.Range(1,SoBaiUnlock+1);
-			int bit=0;
+			int dem=0;
 			for(int i=1;i<20;i++)
 			{
 				if(PlayerPrefs.GetInt("Buy"+i.ToString())==1)
 				{
-					bit=bit+1;
-					if(bit==Ran1)
+					dem=dem+1;
+					if(dem==Ran1)
 					{	switch(i){
 						case 1:BaiDuocChon=Bai1; textSong.text=TenBai1;break;
 						case 2:BaiDuocChon=Bai2; textSong.text=TenBai2;break;

@@ -357,18 +357,18 @@ public class Play3Script : MonoBehaviour {
 
         Image imm = ImageGO.GetComponent<Image>();
         imm.sprite = RedS;
-        Text txxt11 = GameObject.Find("TextMode").GetComponent<Text>();
+        Text TextMo = GameObject.Find("TextMode").GetComponent<Text>();
         // Best-score key: hard mode uses HighScorePlay5 and easy mode HighScorePlay4. TopClick
         // reports these two keys to the tiles leaderboards.
         if (PlayerPrefs.GetInt("EasyMode") == 0)
         {
-            txxt11.text = "Tiles Hard";
+            TextMo.text = "Tiles Hard";
             HIGHSCORE = "HighScorePlay5";
         }
         else
         {
             HIGHSCORE = "HighScorePlay4";
-            txxt11.text = "Tiles Easy";
+            TextMo.text = "Tiles Easy";
         }
         Text txt = EasyGO.GetComponent<Text>();
         txt.text = "BEST SCORE: " + PlayerPrefs.GetInt(HIGHSCORE).ToString();
@@ -382,21 +382,21 @@ public class Play3Script : MonoBehaviour {
         // The four starting black tiles, one in each of rows 5-8, 9-12, 13-16 and 17-20, in the
         // columns RanDArray[0..3] holds.
         int x = 6;
-        GameObject btr6 = GameObject.Find("Button" + x);
-        Image im6 = btr6.GetComponent<Image>();
-        im6.sprite = BlackS;
+        GameObject go = GameObject.Find("Button" + x);
+        Image im = go.GetComponent<Image>();
+        im.sprite = BlackS;
         x = 11;
-        btr6 = GameObject.Find("Button" + x);
-        im6 = btr6.GetComponent<Image>();
-        im6.sprite = BlackS;
+        go = GameObject.Find("Button" + x);
+        im = go.GetComponent<Image>();
+        im.sprite = BlackS;
         x = 14;
-        btr6 = GameObject.Find("Button" + x);
-        im6 = btr6.GetComponent<Image>();
-        im6.sprite = BlackS;
+        go = GameObject.Find("Button" + x);
+        im = go.GetComponent<Image>();
+        im.sprite = BlackS;
         x = 20;
-        btr6 = GameObject.Find("Button" + x);
-        im6 = btr6.GetComponent<Image>();
-        im6.sprite = BlackS;
+        go = GameObject.Find("Button" + x);
+        im = go.GetComponent<Image>();
+        im.sprite = BlackS;
         // BaiChon 0 picks a random purchased song, and 1 to 19 pick that song directly. Any other
         // value assigns no song here. BaiDuocChon must be set before Init at the end of Start.
         if (PlayerPrefs.GetInt("BaiChon") == 0)
