@@ -2569,7 +2569,7 @@ public class Play3Script : MonoBehaviour {
             // 99999 is only a start value, higher than any tile height the search compares
             // against.
             float TimSap = 99999f;
-            int sodm1 = 1;
+            int KiMin = 1;
             for (int i = 1; i < 21; i++)
             {
                 gox = GameObject.Find("Button" + i);
@@ -2579,12 +2579,12 @@ public class Play3Script : MonoBehaviour {
                     if (gox.transform.position.y < TimSap)
                     {
                         TimSap = gox.transform.position.y;
-                        sodm1 = i;
+                        KiMin = i;
                     }
                 }
             }
             KTPhim1 = false;
-            ButtonBiBlink = "Button" + sodm1;
+            ButtonBiBlink = "Button" + KiMin;
             MauBiBlink = BlackS;
             BDDemBlink = Time.time;
             KTBlink = true;
