@@ -12,6 +12,7 @@ public static class Host
 	public static void Main()
 	{
 		Setup();
+		Application.quitting += () => Quit = true;
 		string line;
 		while (!Quit && (line = Console.ReadLine()) != null) Run(line);
 	}
@@ -25,7 +26,6 @@ public static class Host
 		Engine.Scenes["Play1"] = () => Build(typeof(Play1Script), 20).AddComponent<Play1MoveScript>();
 		Engine.Scenes["Play2"] = () => Build(typeof(Play2Script), 16);
 		Engine.Scenes["Play3"] = () => Build(typeof(Play3Script), 20).AddComponent<Play3MoveScript>();
-		Application.quitting += () => Quit = true;
 	}
 
 	/// <summary>
